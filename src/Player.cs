@@ -18,5 +18,5 @@ while (!Application.quit && (line = System.Console.ReadLine()) != null)
     }
     if (words[0] == "up") script.SendMessage("OnMouseUp");
     script.SendMessage("Update");
-    System.Console.WriteLine($"{ball.transform.position} {ball.transform.rotation.y} {rb.force} {rb.torque} {Cursor.visible}");
+    System.Console.WriteLine($"{ball.transform.position} {ball.transform.rotation.yDegrees} {rb.force} {rb.torque} {Cursor.visible}");
 }

@@ -16,12 +16,12 @@ public record struct Vector3(float x, float y, float z)
     public override string ToString() => $"({x}, {y}, {z})";
 }
 // The degrees turned about world y, the one axis GameScript turns on.
-public record struct Quaternion(float y) { public static Quaternion identity = new(0); }
+public record struct Quaternion(float yDegrees) { public static Quaternion identity = new(0); }
 public class Transform
 {
     public Vector3 position, up = new(0, 1, 0);
     public Quaternion rotation;
-    public void Rotate(float x, float y, float z, Space relativeTo) => rotation.y += y;
+    public void Rotate(float x, float y, float z, Space relativeTo) => rotation.yDegrees += y;
 }
 public class GameObject : List<MonoBehaviour> { public Transform transform = new(); }
 public class MonoBehaviour
